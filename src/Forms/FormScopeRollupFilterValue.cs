@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Calrara.Fx.Models.EnterpriseProperties.RollupFilters;
 using Calrara.Fx.Models.Language;
 using Calrara.Fx.Models.Rollup.FilterValues;
 using Calrara.Workplace.Models.Forms.Query;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Calrara.Fx.Models.Roles;
 using System.Collections.Generic;
 
 namespace Calrara.Workplace.Models.Peoples;

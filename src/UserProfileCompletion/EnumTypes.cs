@@ -41,4 +41,26 @@ namespace Calrara.Workplace.Models.UserProfileCompletion
         NoEndDate,
         EndByDate
     }
+
+    /// <summary>
+    /// Bit flags, tested with BitwiseHelper.IsSet by the property converters.
+    /// </summary>
+    [Flags]
+    public enum PropertySourceEnum
+    {
+        SPUserProfile = 1,
+        CalraraSystemLanguage = 2
+    }
+
+    public enum CompletionImpactTypeEnum
+    {
+    }
+
+    public enum SPUserProfilePropertyDisplayTypeEnum
+    {
+    }
+
+    public enum CalraraSystemLanguagePropertyDisplayTypeEnum
+    {
+    }
 }

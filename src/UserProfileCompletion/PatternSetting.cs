@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Calrara.Fx.Models.Identities;
 using Calrara.Fx.Models.Language;
-using Calrara.Fx.Models.Shared.Links;
 using Calrara.Fx.Models.JsonTypes;
 using Calrara.Workplace.Models.Shared;
 using Calrara.Fx.Models.ActionHandlers;

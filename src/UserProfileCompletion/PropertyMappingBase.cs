@@ -2,8 +2,6 @@ using Newtonsoft.Json;
 using Calrara.Fx.Models.Apps;
 using Calrara.Fx.Models.JsonTypes;
 using Calrara.Fx.Models.Language;
-using Calrara.Fx.Models.Shared.Links;
-using Calrara.Workplace.Models.ActionHandlers;
 using Calrara.Workplace.Models.UserProfileCompletion.JsonConverters;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Calrara.Fx.Models.Shared.Links;
 using Calrara.Fx.Models.SharedConstants;
 using Calrara.Fx.Models.Tenant.PropertyBag;
 using System.ComponentModel.DataAnnotations;

@@ -1,0 +1,14 @@
+namespace Calrara.Workplace.Models.Analytics
+{
+    public enum AnalyticDimensionScope
+    {
+    }
+
+    public enum AnalyticsSortColumn
+    {
+    }
+
+    public enum AnalyticsSortOrder
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Calrara.Workplace.Models.Analytics
+{
+    public record MatomoWidgetInfo;
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.Announcements
+{
+    public enum AnnouncementPriorities
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.AppLauncher
+{
+    public enum SortedByType
+    {
+    }
+}

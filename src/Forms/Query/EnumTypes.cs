@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.Forms.Query
+{
+    public enum FormScopeTypes
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.Peoples
+{
+    public enum BirthdayPeriod
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.PostsFeed
+{
+    public class PostsFeedAppTemplateScope
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.PromotedSearchResults
+{
+    public enum PromotedSearchResultStatus
+    {
+    }
+}

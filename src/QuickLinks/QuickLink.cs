@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.QuickLinks
+{
+    public class QuickLink
+    {
+    }
+}

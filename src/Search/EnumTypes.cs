@@ -1,0 +1,7 @@
+namespace Calrara.Workplace.Models.Search
+{
+    public enum SearchResultItemTypes
+    {
+        SharedLink
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.Search.Request
+{
+    public class SearchCategory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.SetupWizard.JsonTypes
+{
+    public class SetupWizardNamedModelSettings
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Calrara.Workplace.Models.SetupWizard.Provisioning
+{
+    public enum SetupWizardScope
+    {
+    }
+
+    public enum ProvisioningProgressStatus
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.SetupWizard.Provisioning
+{
+    public class FeatureInfo
+    {
+    }
+}

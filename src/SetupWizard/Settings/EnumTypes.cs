@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.SetupWizard.Settings
+{
+    public enum DisplayOption
+    {
+    }
+}

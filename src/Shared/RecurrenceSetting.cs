@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.Shared
+{
+    public class RecurrenceSetting
+    {
+    }
+}

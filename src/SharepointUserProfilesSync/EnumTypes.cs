@@ -1,0 +1,14 @@
+namespace Calrara.Workplace.Models.SharepointUserProfilesSync
+{
+    public enum SharepointUserProfilesSyncEventStatus
+    {
+    }
+
+    public enum EventTypes
+    {
+    }
+
+    public enum SyncJobRunModes
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.SignOffRequests
+{
+    public interface ISignOffRequestTypeUpdatableProperties
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.TeamWork.Facebook
+{
+    public enum FacebookWorkplaceGroupType
+    {
+    }
+}

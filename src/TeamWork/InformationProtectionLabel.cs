@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.TeamWork
+{
+    public class InformationProtectionLabel
+    {
+    }
+}

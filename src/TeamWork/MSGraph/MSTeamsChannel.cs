@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.TeamWork.MSGraph
+{
+    public class MSTeamsChannel
+    {
+    }
+}

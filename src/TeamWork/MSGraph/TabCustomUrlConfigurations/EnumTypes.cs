@@ -1,0 +1,7 @@
+namespace Calrara.Workplace.Models.TeamWork.MSGraph.TabCustomUrlConfigurations
+{
+    public enum TabCustomUrlType
+    {
+        Layout
+    }
+}

@@ -1,0 +1,10 @@
+namespace Calrara.Workplace.Models.TeamWork.TeamWorkApp
+{
+    public enum QueueStatus
+    {
+    }
+
+    public enum ResourceUrlType
+    {
+    }
+}

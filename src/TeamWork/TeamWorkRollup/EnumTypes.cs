@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.TeamWork.TeamWorkRollup
+{
+    public enum TeamWorkRollupScopes
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.Trello.Board
+{
+    public class List
+    {
+    }
+}

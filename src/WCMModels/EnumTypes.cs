@@ -1,0 +1,6 @@
+namespace Calrara.Workplace.Models.WCMModels
+{
+    public enum DatePeriods
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Calrara.Workplace.Models.Workspace
+{
+    public enum NavigationBarPosition
+    {
+        Top
+    }
+
+    public enum ChromeMode
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Calrara.Workplace.Models.Workspace.MegaMenu
+{
+    public enum WorkspaceMegaMenuItemTypes
+    {
+        Link,
+        Layout
+    }
+}

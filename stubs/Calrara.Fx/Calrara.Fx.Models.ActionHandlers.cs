@@ -1,0 +1,7 @@
+// Stand-in for the Calrara Fx framework: holds only what Calrara Workplace Models uses.
+
+namespace Calrara.Fx.Models.ActionHandlers;
+
+public class ActionHandler
+{
+}

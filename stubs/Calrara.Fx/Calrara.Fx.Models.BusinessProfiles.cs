@@ -1,0 +1,8 @@
+// Stand-in for the Calrara Fx framework: holds only what Calrara Workplace Models uses.
+
+namespace Calrara.Fx.Models.BusinessProfiles;
+
+public class BusinessProfile
+{
+    public Guid Id { get; set; }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the Calrara Fx framework: holds only what Calrara Workplace Models uses.
+
+namespace Calrara.Fx.Models.Theming;
+
+public class ThemeDefinition
+{
+}
+
+public class ThemeDefinitionColors
+{
+}
