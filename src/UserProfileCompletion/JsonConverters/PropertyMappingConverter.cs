@@ -44,7 +44,7 @@ namespace Calrara.Workplace.Models.UserProfileCompletion.JsonConverters
             // A missing discriminator in both casings throws here, before any type choice.
             if (!discriminatorValue.HasValue)
             {
-                throw new ArgumentOutOfRangeException($"{nameof(PropertyValueConverter)} can't convert to {nameof(PropertyMappingBase)}, property {discriminator} does not have expected value");
+                throw new ArgumentOutOfRangeException($"{nameof(PropertyMappingConverter)} can't convert to {nameof(PropertyMappingBase)}, property {discriminator} does not have expected value");
             }
 
             // Tested as a bit flag, so any value with the SPUserProfile bit set maps to
@@ -52,6 +52,10 @@ namespace Calrara.Workplace.Models.UserProfileCompletion.JsonConverters
             if (BitwiseHelper.IsSet(discriminatorValue.Value, (int)PropertySourceEnum.SPUserProfile))
             {
                 result = new SPUserProfilePropertyMapping();
+            }
+            else if (BitwiseHelper.IsSet(discriminatorValue.Value, (int)PropertySourceEnum.CalraraSystemLanguage))
+            {
+                result = new CalraraSystemLanguagePropertyMapping();
             }
 
             // Fills the chosen instance from the buffered token.

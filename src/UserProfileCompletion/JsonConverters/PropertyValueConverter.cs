@@ -52,6 +52,10 @@ namespace Calrara.Workplace.Models.UserProfileCompletion.JsonConverters
             {
                 result = new SPUserProfilePropertyValue();
             }
+            else if (BitwiseHelper.IsSet(discriminatorValue.Value, (int)PropertySourceEnum.CalraraSystemLanguage))
+            {
+                result = new CalraraSystemLanguagePropertyValue();
+            }
 
             // Populate leaves SourceType and HasValue alone, since the subclass fixes them.
             serializer.Populate(json.CreateReader(), result);
