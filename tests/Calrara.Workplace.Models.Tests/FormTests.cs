@@ -42,6 +42,23 @@ public class FormTests
     }
 
     [Fact]
+    public void ConvertersKeepTheReadersDepthLimit()
+    {
+        int? DepthLimitAfterReading<T>(string json)
+        {
+            var reader = new JsonTextReader(new StringReader(json));
+            JsonSerializer.CreateDefault().Deserialize<T>(reader);
+            return reader.MaxDepth;
+        }
+
+        Assert.Equal(64, DepthLimitAfterReading<FormDefinition>("""{ "type": 0 }"""));
+        Assert.Equal(64, DepthLimitAfterReading<Question>("""{ "type": 0 }"""));
+        Assert.Equal(64, DepthLimitAfterReading<Option>("""{ "type": 0 }"""));
+        Assert.Equal(64, DepthLimitAfterReading<Answer>("""{ "type": 0 }"""));
+        Assert.Equal(64, DepthLimitAfterReading<FormScopedFilter>("""{ "scope": 0 }"""));
+    }
+
+    [Fact]
     public void FormQueryReadsEachScopedFilter()
     {
         var query = JsonConvert.DeserializeObject<FormQuery>("""

@@ -26,6 +26,10 @@ public class SearchTests
         var baseOption = Assert.IsType<BaseSearchCategoryOption>(options[3]);
         Assert.Equal(other, baseOption.ProviderId);
         Assert.NotNull(baseOption.SearchCategory);
+
+        var reader = new JsonTextReader(new StringReader($$"""{ "providerId": "{{Guid.NewGuid()}}" }"""));
+        JsonSerializer.CreateDefault().Deserialize<SearchCategoryOption>(reader);
+        Assert.Equal(64, reader.MaxDepth);
     }
 
     [Fact]

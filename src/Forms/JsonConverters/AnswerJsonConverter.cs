@@ -23,8 +23,6 @@ namespace Calrara.Workplace.Models.Forms.JsonConverters
                 return null;
             }
 
-            // Lifts the reader's depth limit so deeply nested answer JSON can be buffered in full.
-            reader.MaxDepth = null;
             // The whole object is buffered first, so the type can be read before the target class
             // is chosen.
             var jsonObject = JToken.ReadFrom(reader);

@@ -21,8 +21,6 @@ namespace Calrara.Workplace.Models.Forms.JsonConverters
                 return null;
             }
 
-            // Lifts the reader's depth limit before the filter object is buffered.
-            reader.MaxDepth = null;
             var jsonObject = JToken.ReadFrom(reader);
             var name = "Scope";
             var type = jsonObject.Value<int?>(name);

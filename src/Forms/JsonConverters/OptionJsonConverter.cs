@@ -22,8 +22,6 @@ namespace Calrara.Workplace.Models.Forms.JsonConverters
                 return null;
             }
 
-            // Lifts the reader's depth limit before the object is buffered.
-            reader.MaxDepth = null;
             var jsonObject = JToken.ReadFrom(reader);
             var name = "Type";
             var type = jsonObject.Value<int?>(name);

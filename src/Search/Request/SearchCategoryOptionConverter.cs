@@ -23,8 +23,6 @@ namespace Calrara.Workplace.Models.Search.Request
                 return null;
             }
 
-            // Lifts the reader's depth limit before the object is buffered.
-            reader.MaxDepth = null;
             var jsonObject = JToken.ReadFrom(reader);
             var name = nameof(SearchCategoryOption.ProviderId);
             var providerId = jsonObject.Value<string>(name);
