@@ -18,5 +18,9 @@ public class TeamsTabTests
         Assert.NotNull(configuration.LayoutId);
         Assert.Throws<ArgumentOutOfRangeException>(() =>
             JsonConvert.DeserializeObject<TeamworkMicrosoftTeamTab>("""{ "customUrlConfiguration": { "type": 1 } }"""));
+
+        var reader = new JsonTextReader(new StringReader("""{ "type": 0 }"""));
+        JsonSerializer.CreateDefault().Deserialize<TabCustomUrlConfiguration>(reader);
+        Assert.Equal(64, reader.MaxDepth);
     }
 }

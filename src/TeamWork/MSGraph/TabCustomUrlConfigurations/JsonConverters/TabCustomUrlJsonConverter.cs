@@ -23,8 +23,6 @@ namespace Calrara.Workplace.Models.TeamWork.MSGraph.TabCustomUrlConfigurations.J
                 return null;
             }
 
-            // Lifts the depth limit so deeply nested configurations can be read in full.
-            reader.MaxDepth = null;
             var jSchema = JToken.ReadFrom(reader);
 
             // The type is read from its camelCase name, "type", to match serialized JSON.
