@@ -20,7 +20,7 @@ namespace Calrara.Workplace.Models.SignOffRequests
 		public abstract ProviderInfo ProviderInfo { get; protected set; }
 
 		/// <summary>
-		/// Overridden without GetHashCode, so hash sets and dictionary keys may not treat equal
+		/// Overridden with GetHashCode below, so hash sets and dictionary keys treat equal
 		/// resources as one.
 		/// </summary>
 		public override bool Equals(object obj)
@@ -29,8 +29,8 @@ namespace Calrara.Workplace.Models.SignOffRequests
 			if (obj is SignOffResourceBase)
 			{
 				var guid = (SignOffResourceBase)obj;
-				// ResourceId on this side must not be null, or Equals throws.
-				result = guid.ProviderId == this.ProviderId && guid.ResourceId.Equals(this.ResourceId, StringComparison.InvariantCultureIgnoreCase);
+				// A null ResourceId on either side equals only another null ResourceId.
+				result = guid.ProviderId == this.ProviderId && string.Equals(guid.ResourceId, this.ResourceId, StringComparison.InvariantCultureIgnoreCase);
 			}
 			else
 			{
@@ -38,6 +38,11 @@ namespace Calrara.Workplace.Models.SignOffRequests
 				result = base.Equals(obj);
 			}
 			return result;
+		}
+
+		public override int GetHashCode()
+		{
+			return HashCode.Combine(this.ProviderId, this.ResourceId == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.ResourceId));
 		}
 
 		/// <summary>
