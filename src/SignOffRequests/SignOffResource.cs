@@ -26,11 +26,10 @@ namespace Calrara.Workplace.Models.SignOffRequests
 		public override bool Equals(object obj)
 		{
 			bool result;
-			if (obj is SignOffResourceBase)
+			if (obj is SignOffResourceBase resource)
 			{
-				var guid = (SignOffResourceBase)obj;
 				// A null ResourceId on either side equals only another null ResourceId.
-				result = guid.ProviderId == this.ProviderId && string.Equals(guid.ResourceId, this.ResourceId, StringComparison.InvariantCultureIgnoreCase);
+				result = resource.ProviderId == this.ProviderId && string.Equals(resource.ResourceId, this.ResourceId, StringComparison.InvariantCultureIgnoreCase);
 			}
 			else
 			{
