@@ -23,11 +23,11 @@ namespace Calrara.Workplace.Models.TeamWork.MSGraph.TabCustomUrlConfigurations.J
                 return null;
             }
 
-            var jSchema = JToken.ReadFrom(reader);
+            var json = JToken.ReadFrom(reader);
 
             // The type is read from its camelCase name, "type", to match serialized JSON.
             var propertyName = nameof(TabCustomUrlConfiguration.Type).ToCamelCase();
-            var typeRaw = jSchema.Value<int?>(propertyName);
+            var typeRaw = json.Value<int?>(propertyName);
             TabCustomUrlConfiguration value = null;
 
             // Layout is the only type this converter knows; a missing or unknown type throws
@@ -44,7 +44,7 @@ namespace Calrara.Workplace.Models.TeamWork.MSGraph.TabCustomUrlConfigurations.J
 
             // Populate fills the chosen instance without entering this converter again, which
             // avoids endless recursion.
-            serializer.Populate(jSchema.CreateReader(), value);
+            serializer.Populate(json.CreateReader(), value);
             return value;
         }
 
